@@ -9,7 +9,7 @@ Application.scenes["main"] = () =>
     new("score", "", new(-5, 5, 0), new TextMesh()),
     new("seconds", "", new(-5, 4, 0), new TextMesh(), new score()),
     new("player", "Player", new(0, 1, 0), new player { jump = new AudioClip() }, new AudioSource(), new Rigidbody2D()),
-    new("IG", "", new(20, 1, 0), new IG { Cactus = new("cactus", "Respawn", new(), new cactus()) }),
+    new("Cactus_Spawner", "", new(20, 1, 0), new Cactus_Spawner { Cactus = new("cactus", "Respawn", new(), new cactus()) }),
     new("birdSpawn", "", new(20, 3, 0), new birdSpawn { Bird = new("bird", "Respawn", new(), new bird()) }),
 ];
 Application.LoadLevel("main");

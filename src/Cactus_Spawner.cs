@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class IG : MonoBehaviour
+public class Cactus_Spawner : MonoBehaviour
 {
 
     public GameObject Spawn;
