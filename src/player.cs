@@ -3,7 +3,7 @@ using UnityEngine;
 public class player : MonoBehaviour
 {
 
-    public bool IJ;
+    public bool isJumping;
     private GameObject scoreObject;
     private float scoreValue;
     private AudioSource audioPlayer;
@@ -12,7 +12,7 @@ public class player : MonoBehaviour
     void Start ()
     {
         scoreObject = GameObject.Find("score");
-        IJ = false;
+        isJumping = false;
         audioPlayer =GetComponent<AudioSource>();
     }
 
@@ -20,12 +20,12 @@ public class player : MonoBehaviour
     {
         if (Input.GetKey(KeyCode.Space))
         {
-            if(IJ==false) //checks to see if not jumping then jump, otherwise nothing happens
+            if(isJumping==false) //checks to see if not jumping then jump, otherwise nothing happens
             {
                 audioPlayer.clip= jump;
                 audioPlayer.Play();//plays the jumping sound
                 GetComponent<Rigidbody2D>().velocity = new Vector2(0,13);//launches you vertically
-                IJ =true; //makes jump true
+                isJumping =true; //makes jump true
             }
         }
         scoreValue += Time.deltaTime;//time as a float, okay to add
@@ -36,7 +36,7 @@ public class player : MonoBehaviour
     {
         if(Coll.gameObject.tag == "Finish") //touching ground, meaning it can jump again
         {
-            IJ = false;
+            isJumping = false;
         }
         if(Coll.gameObject.tag == "Respawn") //reloads scene if you collide with enemy
         {
